@@ -23,7 +23,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
         #region 成员变量
         private string bankCode;
 
-        Fdi053 fdi053 = null;
+        Fdi053 fdi053 = new Fdi053();
 
         /// <summary>
         /// 境内投资人境内直接投资引起的收益再投资
