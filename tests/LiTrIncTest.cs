@@ -123,6 +123,18 @@ public class LiTrIncTest
         ((ToolStripMenuItem)main.MainMenuStrip.Items[0]).DropDownItems[0].PerformClick();
     }
 
+    // 主窗口中显示的窗体
+    static FrmLiTrInc_1 CurForm(FrmMain main)
+    {
+        return Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+    }
+
+    static FrmLiTrInc_1 Open(FrmMain main)
+    {
+        OpenMenu(main);
+        return CurForm(main);
+    }
+
     // 选择第 row 行的被投资企业（row 为负时取消）
     static void SelectEn(FrmLiTrInc_1 form, int row)
     {
@@ -149,8 +161,7 @@ public class LiTrIncTest
     {
         Run("100000001", main =>
         {
-            OpenMenu(main);
-            FrmLiTrInc_1 form = Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+            FrmLiTrInc_1 form = Open(main);
             Assert.NotNull(form);
             Assert.Equal(new[] { "100000001", "测试机构", "HK01", "境外甲", "0", "李四", "北京外汇管理部" },
                 new[] { "lblEnCode", "lblEnName", "lblInvcode", "lblEname", "clExTxtAmt", "clExTxtContact", "lblSafeName" }.Select(n => Text(form, n)));
@@ -163,7 +174,7 @@ public class LiTrIncTest
             Run(org[0], main =>
             {
                 Assert.StartsWith("提示 " + Expected + "|", Message(() => OpenMenu(main)));
-                Assert.Null(Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1"));
+                Assert.Null(CurForm(main));
             }, org[1]);
         }
     }
@@ -173,8 +184,7 @@ public class LiTrIncTest
     {
         Run("100000001", main =>
         {
-            OpenMenu(main);
-            FrmLiTrInc_1 form = Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+            FrmLiTrInc_1 form = Open(main);
             string[] names = { "clExTxtEncode1", "lblEnname1", "lblFeregno", "lblFervalidto", "lblSafecode1", "lblSafename1" };
             SelectEn(form, 1);
             Assert.Equal(new[] { "200000002", "企业乙", "FE02", "2030-06-30", "310000", "上海市分局" }, names.Select(n => Text(form, n)));
@@ -192,13 +202,12 @@ public class LiTrIncTest
         Console.SetOut(printed);
         Run("100000004", main =>
         {
-            OpenMenu(main);
-            FrmLiTrInc_1 form = Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+            FrmLiTrInc_1 form = Open(main);
             SelectEn(form, 0);
             Find<CLEXTextBox>(form, "clExTxtAmt").Text = "1500";
             Find<CLEXTextBox>(form, "clExTxtRemark").Text = "备注一";
             Assert.Null(Commit(main));
-            Assert.Null(Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1"));
+            Assert.Null(CurForm(main));
             Assert.Equal(1, Toolbar(main).Items.Count);
         });
         foreach (string line in new[] { "CUR=CNY", "CURNAME=人民币", "AMT=1500", "ENCODE1=200000004", "ENNAME1=企业丁", "ENCODE=100000004",
@@ -216,12 +225,11 @@ public class LiTrIncTest
         Run("100000005", main =>
         {
             new HSNLiTrIncProxy().LiTrIncSave(new Fdi053 { ENCODE1 = "200000005", APPCODE = "HK05" });
-            OpenMenu(main);
-            FrmLiTrInc_1 form = Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+            FrmLiTrInc_1 form = Open(main);
             SelectEn(form, 0);
             Find<CLEXTextBox>(form, "clExTxtAmt").Text = "800";
             Assert.StartsWith("提示 BUZZ07CM0001|", Commit(main));
-            Assert.Same(form, Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1"));
+            Assert.Same(form, CurForm(main));
         });
         Assert.DoesNotContain("AMT=800", printed.ToString());
     }
@@ -233,8 +241,7 @@ public class LiTrIncTest
         Console.SetOut(printed);
         Run("100000001", main =>
         {
-            OpenMenu(main);
-            FrmLiTrInc_1 form = Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1");
+            FrmLiTrInc_1 form = Open(main);
             Assert.Equal("提示 CLEX0001|被投资企业组织机构代码必须输入。", Commit(main));
             SelectEn(form, 0);
             foreach (string[] amt in new[] { new[] { "", "CLEX0001|再投资金额金额必须输入。" }, new[] { "0", "CLEX0004|再投资金额金额必须大于0。" },
@@ -245,7 +252,7 @@ public class LiTrIncTest
             }
             Find<CLEXTextBox>(form, "clExTxtEncode1").Text = "20000";
             Assert.Equal("提示 CLEX0002|被投资企业组织机构代码必须为9位。", Commit(main));
-            Assert.Same(form, Find<FrmLiTrInc_1>(main, "FrmLiTrInc_1"));
+            Assert.Same(form, CurForm(main));
         });
         Assert.DoesNotContain("doTranLiTrIncSave", printed.ToString());
     }
