@@ -208,7 +208,7 @@ public class LiTrIncTest
             Find<CLEXTextBox>(form, "clExTxtRemark").Text = "备注一";
             Assert.Null(Commit(main));
             Assert.Null(CurForm(main));
-            Assert.Equal(1, Toolbar(main).Items.Count);
+            Assert.Single(Toolbar(main).Items);
         });
         foreach (string line in new[] { "CUR=CNY", "CURNAME=人民币", "AMT=1500", "ENCODE1=200000004", "ENNAME1=企业丁", "ENCODE=100000004",
             "ENNAME=测试机构", "APPCODE=HK04", "AUDITSTS=1", "CONTACT=李四", "REMARK=备注一", "FERVALIDTO=" + DateTime.MaxValue })
@@ -262,7 +262,7 @@ public class LiTrIncTest
     {
         Run("100000001", main =>
         {
-            Assert.Equal(1, Toolbar(main).Items.Count);
+            Assert.Single(Toolbar(main).Items);
             OpenMenu(main);
             ToolStripItem help = Toolbar(main).Items[1];
             Assert.Equal("操作说明", help.Text);
