@@ -31,7 +31,6 @@ namespace ELDATRA.DC.INV.CL.Common.EnSelect
             this.lvEn.Size = new System.Drawing.Size(660, 250);
             this.lvEn.TabIndex = 0;
             this.lvEn.View = System.Windows.Forms.View.Details;
-            this.lvEn.DoubleClick += new System.EventHandler(this.btnOk_Click);
             // 
             // btnOk
             // 
