@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Configuration;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
@@ -14,7 +15,7 @@ namespace ELDATRA.DC.INV.CL.Common
 
         static HSNProxy()
         {
-            ChannelServices.RegisterChannel(new TcpClientChannel("litrinc.client", null), false);
+            ChannelServices.RegisterChannel(new TcpClientChannel(new Hashtable { { "name", "litrinc.client" }, { "secure", true } }, null), false);
         }
 
         /// <summary>

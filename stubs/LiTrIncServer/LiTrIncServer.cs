@@ -53,7 +53,7 @@ namespace LiTrIncServer
             }
 
             RemotingConfiguration.CustomErrorsMode = CustomErrorsModes.Off;
-            Hashtable props = new Hashtable { { "name", "litrinc.server" }, { "port", port }, { "bindTo", "127.0.0.1" } };
+            Hashtable props = new Hashtable { { "name", "litrinc.server" }, { "port", port }, { "bindTo", "127.0.0.1" }, { "secure", true } };
             ChannelServices.RegisterChannel(new TcpServerChannel(props, null), false);
             RemotingServices.Marshal(liTrInc, LiTrIncConst.WEB_SERVICE_LITRINC);
             RemotingServices.Marshal(enSelect, HSNEnSelectProxy.WEB_SERVICE_ENSELECT);
