@@ -38,7 +38,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
         /// </summary>
         /// <param name="businessMain">上级</param>
         public FrmLiTrInc_1(BaseMain businessMain)
-            : base(businessMain, "FrmLiTrInc_1")
+            : base(businessMain, LiTrIncConst.C_FRM_ID_LI_TR_INC_1)
         {
             InitializeComponent();
             this.Buttons = new ButtonEnum[] { ButtonEnum.BTN_OPERATION_HELP };

@@ -7,7 +7,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc.HSN
     public class HSNLiTrIncProxy : HSNProxy
     {
         private IHSNLiTrInc hsnlitrinc;
-        public HSNLiTrIncProxy() : base("litrinc.service")
+        public HSNLiTrIncProxy() : base(LiTrIncConst.WEB_SERVICE_LITRINC)
         {
             this.hsnlitrinc = base.CreateProxy(typeof(IHSNLiTrInc)) as IHSNLiTrInc;
         }
