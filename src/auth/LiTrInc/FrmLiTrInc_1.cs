@@ -76,7 +76,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
 
                 // 检测是否已在状态表中存在
                 HSNLiTrIncProxy liTrIncProx = new HSNLiTrIncProxy();
-                liTrIncProx.GetSameEncode(clExTxtEncode1.Text, lblInvcode.Text.ToString(), lblEname.Text.ToString());
+                liTrIncProx.GetSameEncode(clExTxtEncode1.Text, lblInvcode.Text, lblEname.Text);
 
                 return true;
             }
@@ -130,8 +130,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
             // 检测信息是否存在
             HSNLiTrIncProxy liTrIncProx = new HSNLiTrIncProxy();
             liTrIncBean = liTrIncProx.GetIsAuthExist(SystemContext.GetUser().OrgCode);
-            string flag = liTrIncBean.FLAG;
-            if (flag.Equals("0"))
+            if (liTrIncBean.FLAG.Equals("0"))
             {
                 MessageHelper.ShowMsg("BUZZAUTH0000");
                 return false;

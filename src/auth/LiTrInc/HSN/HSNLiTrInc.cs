@@ -18,16 +18,14 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc.HSN
         }
         public LiTrIncBean GetIsAuthExist(string encode)
         {
-            var bean = new LiTrIncBean();
             try
             {
-                bean = this.hsnlitrinc.getIsAuthExist(encode);
+                return this.hsnlitrinc.getIsAuthExist(encode);
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return bean;
 
         }
         public void GetSameEncode(string encode,string finvcode,string finvname)
