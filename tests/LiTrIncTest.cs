@@ -164,7 +164,7 @@ public class LiTrIncTest
             FrmLiTrInc_1 form = Open(main);
             Assert.NotNull(form);
             Assert.Equal(new[] { "100000001", "测试机构", "HK01", "境外甲", "0", "李四", "北京外汇管理部" },
-                new[] { "lblEnCode", "lblEnName", "lblInvcode", "lblEname", "clExTxtAmt", "clExTxtContact", "lblSafeName" }.Select(n => Text(form, n)));
+                new[] { "lblEnCode", "lblEnName", "lblInvcode", "lblInvname", "clExTxtAmt", "clExTxtContact", "lblSafeName" }.Select(n => Text(form, n)));
             Assert.Equal("CNY", Find<CLEXComboBox>(form, "clExCbCur").SelectedStringValue);
             Assert.Equal(5, Find<CLEXComboBox>(form, "clExCbCur").Items.Count);
         });

@@ -29,8 +29,8 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
         private void InitializeComponent()
         {
             this.tablpListHead = new System.Windows.Forms.TableLayoutPanel();
-            this.lblEnameTxt = new System.Windows.Forms.Label();
-            this.lblEname = new System.Windows.Forms.Label();
+            this.lblInvnameTxt = new System.Windows.Forms.Label();
+            this.lblInvname = new System.Windows.Forms.Label();
             this.lblInvcode = new System.Windows.Forms.Label();
             this.lblInvcodeTxt = new System.Windows.Forms.Label();
             this.lblSafename1 = new System.Windows.Forms.Label();
@@ -85,8 +85,8 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
             this.tablpListHead.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
             this.tablpListHead.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
             this.tablpListHead.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 30F));
-            this.tablpListHead.Controls.Add(this.lblEnameTxt, 2, 1);
-            this.tablpListHead.Controls.Add(this.lblEname, 3, 1);
+            this.tablpListHead.Controls.Add(this.lblInvnameTxt, 2, 1);
+            this.tablpListHead.Controls.Add(this.lblInvname, 3, 1);
             this.tablpListHead.Controls.Add(this.lblInvcode, 1, 1);
             this.tablpListHead.Controls.Add(this.lblInvcodeTxt, 0, 1);
             this.tablpListHead.Controls.Add(this.lblSafename1, 3, 4);
@@ -124,30 +124,30 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
             this.tablpListHead.Size = new System.Drawing.Size(750, 194);
             this.tablpListHead.TabIndex = 0;
             // 
-            // lblEnameTxt
+            // lblInvnameTxt
             // 
-            this.lblEnameTxt.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.lblEnameTxt.AutoSize = true;
-            this.lblEnameTxt.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblEnameTxt.ForeColor = System.Drawing.Color.Black;
-            this.lblEnameTxt.Location = new System.Drawing.Point(408, 43);
-            this.lblEnameTxt.Name = "lblEnameTxt";
-            this.lblEnameTxt.Size = new System.Drawing.Size(113, 12);
-            this.lblEnameTxt.TabIndex = 6;
-            this.lblEnameTxt.Text = "对应的境外机构名称";
-            this.lblEnameTxt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblInvnameTxt.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.lblInvnameTxt.AutoSize = true;
+            this.lblInvnameTxt.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblInvnameTxt.ForeColor = System.Drawing.Color.Black;
+            this.lblInvnameTxt.Location = new System.Drawing.Point(408, 43);
+            this.lblInvnameTxt.Name = "lblInvnameTxt";
+            this.lblInvnameTxt.Size = new System.Drawing.Size(113, 12);
+            this.lblInvnameTxt.TabIndex = 6;
+            this.lblInvnameTxt.Text = "对应的境外机构名称";
+            this.lblInvnameTxt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // lblEname
+            // lblInvname
             // 
-            this.lblEname.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.lblEname.AutoSize = true;
-            this.lblEname.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.lblEname.ForeColor = System.Drawing.Color.Black;
-            this.lblEname.Location = new System.Drawing.Point(529, 43);
-            this.lblEname.Name = "lblEname";
-            this.lblEname.Size = new System.Drawing.Size(113, 12);
-            this.lblEname.TabIndex = 7;
-            this.lblEname.Text = "对应的境外机构名称";
+            this.lblInvname.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.lblInvname.AutoSize = true;
+            this.lblInvname.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblInvname.ForeColor = System.Drawing.Color.Black;
+            this.lblInvname.Location = new System.Drawing.Point(529, 43);
+            this.lblInvname.Name = "lblInvname";
+            this.lblInvname.Size = new System.Drawing.Size(113, 12);
+            this.lblInvname.TabIndex = 7;
+            this.lblInvname.Text = "对应的境外机构名称";
             // 
             // lblInvcode
             // 
@@ -505,8 +505,8 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
         private System.Windows.Forms.Label lblSafename1;
         private System.Windows.Forms.Label lblSafename1Txt;
         private System.Windows.Forms.Label lblSafecode1;
-        private System.Windows.Forms.Label lblEnameTxt;
-        private System.Windows.Forms.Label lblEname;
+        private System.Windows.Forms.Label lblInvnameTxt;
+        private System.Windows.Forms.Label lblInvname;
         private System.Windows.Forms.Label lblInvcode;
         private System.Windows.Forms.Label lblInvcodeTxt;
     }

@@ -76,7 +76,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
 
                 // 检测是否已在状态表中存在
                 HSNLiTrIncProxy liTrIncProx = new HSNLiTrIncProxy();
-                liTrIncProx.GetSameEncode(clExTxtEncode1.Text, lblInvcode.Text, lblEname.Text);
+                liTrIncProx.GetSameEncode(clExTxtEncode1.Text, lblInvcode.Text, lblInvname.Text);
 
                 return true;
             }
@@ -170,7 +170,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
             lblInvcode.Text = liTrIncBean.APPCODE;
 
             // 对应的境外机构名称
-            lblEname.Text = liTrIncBean.APPNAME;
+            lblInvname.Text = liTrIncBean.APPNAME;
 
             // 被投资企业组织机构代码
             clExTxtEncode1.Text = fdi053.ENCODE1;
@@ -239,7 +239,7 @@ namespace ELDATRA.DC.INV.CL.auth.LiTrInc
             fdi053.APPCODE = lblInvcode.Text;
 
             // 对应的境外机构名称
-            fdi053.APPNAME = lblEname.Text;
+            fdi053.APPNAME = lblInvname.Text;
 
             // 境内主体单位代码
             fdi053.ENCODE = SystemContext.GetUser().OrgCode;
