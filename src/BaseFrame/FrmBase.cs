@@ -83,8 +83,8 @@ namespace ELDATRA.DC.INV.CL.BaseFrame
         {
             foreach (Control control in parent.Controls.Cast<Control>().OrderBy(c => c.TabIndex))
             {
-                if (control is CLEXTextBox && !((CLEXTextBox)control).CheckInput()
-                    || control is CLEXComboBox && !((CLEXComboBox)control).CheckInput()
+                if (control is CLEXTextBox textBox && !textBox.CheckInput()
+                    || control is CLEXComboBox comboBox && !comboBox.CheckInput()
                     || !CheckInput(control))
                 {
                     return false;
